@@ -1,0 +1,30 @@
+using UnityEngine;
+
+namespace MagicArsenal
+{
+    public class MagicRotation : MonoBehaviour
+    {
+        [Header("Rotate axises by degrees per second")]
+        public Vector3 rotateVector = Vector3.zero;
+
+        public enum spaceEnum { Local, World };
+        public spaceEnum rotateSpace;
+
+        void Start()
+        {
+
+        }
+
+        void Update()
+        {
+            if (rotateSpace == spaceEnum.Local)
+            {
+                transform.Rotate(rotateVector * Time.deltaTime);
+            }
+            if (rotateSpace == spaceEnum.World)
+            {
+                transform.Rotate(rotateVector * Time.deltaTime, Space.World);
+            }
+        }
+    }
+}
