@@ -1,0 +1,98 @@
+// The start: plays the Unity player's part. It builds small scenes from the game's components, runs
+// frames, sends the messages that NGUI and the servers would send, and prints what happens.
+using System;
+using System.Reflection;
+using MagicArsenal;
+using PortalFX;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+static class Program
+{
+	static void Main ()
+	{
+		Title("Key settings asset");
+		var keys = ScriptableObject.CreateInstance<InputManager>();
+		Console.WriteLine($"reloadWeapon {keys.reloadWeapon}, throwGrenade {keys.throwGrenade}, InventoryKeyCode {keys.InventoryKeyCode}");
+
+		Title("Spinning effects");
+		var tilted = new GameObject("Tilted parent");
+		tilted.transform.rotation = Quaternion.Euler(0, 0, 90);
+		var local = new GameObject("Spell (local)").AddComponent<MagicRotation>();
+		local.rotateVector = new Vector3(0, 90, 0);
+		local.transform.SetParent(tilted.transform, false);
+		var world = new GameObject("Portal (world)").AddComponent<FantasyPortalRotation>();
+		world.rotateVector = new Vector3(0, 90, 0);
+		world.rotateSpace = FantasyPortalRotation.spaceEnum.World;
+		world.transform.SetParent(tilted.transform, false);
+		EngineLoop.Run(10, 0.1f);
+		Console.WriteLine($"after 1 s at 90 deg/s under a tilted parent: local spin {local.transform.rotation}, world spin {world.transform.rotation}");
+
+		Title("Light fading out");
+		var flash = new GameObject("Flash");
+		flash.AddComponent<Light>().intensity = 2;
+		flash.AddComponent<MagicLightFade>().life = 0.5f;
+		var kept = new GameObject("Glow");
+		kept.AddComponent<Light>().intensity = 2;
+		var glowFade = kept.AddComponent<MagicLightFade>();
+		glowFade.life = 0.5f;
+		glowFade.killAfterLife = false;
+		new GameObject("Dark").AddComponent<MagicLightFade>();
+		for (int frame = 1; frame <= 6; ++frame)
+		{
+			EngineLoop.Frame(0.1f);
+			Console.WriteLine($"frame {frame}: Flash {(flash ? "intensity " + flash.GetComponent<Light>().intensity.ToString("F1") : "removed")}, Glow intensity {kept.GetComponent<Light>().intensity:F1}");
+		}
+
+		Title("Language buttons");
+		var languages = new GameObject("Language menu").AddComponent<LanguageMenu>();
+		var buttons = new WULocalizationButton[3];
+		for (int i = 0; i < buttons.Length; ++i)
+		{
+			var go = new GameObject("Language " + i);
+			go.transform.SetParent(languages.transform, false);
+			buttons[i] = go.AddComponent<WULocalizationButton>();
+			Inspector.Set(buttons[i], "graphic", go.AddComponent<Image>());
+			var blocker = new GameObject("Blocker");
+			blocker.transform.SetParent(go.transform, false);
+			Inspector.Set(buttons[i], "blocker", blocker.AddComponent<Image>());
+			buttons[i].SetId(10 + i, new Sprite { name = "flag " + i });
+		}
+		foreach (var b in buttons) b.gameObject.SendMessage("SelectALanguage", 11);
+		foreach (var b in buttons) Console.WriteLine($"{b.name}: flag {b.GetComponent<Image>().sprite.name}, blocker shown {b.transform.GetChild(0).gameObject.activeSelf}");
+		foreach (var b in buttons) b.gameObject.SendMessage("SelectALanguage", buttons[2]);
+
+		Title("Item prefab attached at its point");
+		var helmet = new GameObject("Helmet");
+		var head = new GameObject("Head");
+		head.transform.position = new Vector3(0, 2, 0);
+		var point = head.AddComponent<InvAttachmentPoint>();
+		point.slot = InvBaseItem.Slot.Helmet;
+		var worn = point.Attach(helmet);
+		Console.WriteLine($"{worn.name} under {worn.transform.parent.name} at {worn.transform.position}; again the same copy: {point.Attach(helmet) == worn}");
+		point.Attach(null);
+		Console.WriteLine($"after Attach(null) the copy is removed: {worn == null}");
+
+		Title("An object kept across scene loads");
+		new GameObject("Music").AddComponent<WUDontDestroyOnLoad>();
+		EngineLoop.Frame(0.1f);
+		SceneManager.LoadScene("Level 2");
+		Console.WriteLine($"after loading a scene: Music {(GameObject.Find("Music") ? "kept" : "gone")}, Head {(GameObject.Find("Head") ? "kept" : "gone")}");
+	}
+
+	static void Title (string job) => Console.WriteLine("\n== " + job + " ==");
+}
+
+/// <summary>The parent of the language buttons, taking the choice they send up.</summary>
+class LanguageMenu : MonoBehaviour
+{
+	void ConsiderNewLocalisation (int index) => Console.WriteLine($"Language menu: new language at index {index}");
+}
+
+/// <summary>Sets a component's serialized field, as Unity does from the scene file.</summary>
+static class Inspector
+{
+	public static void Set (object component, string field, object value) =>
+		component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(component, value);
+}

@@ -1,0 +1,15 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts on an empty scene; the engine is one per process, as in Unity.</summary>
+public abstract class SceneTest
+{
+	protected SceneTest () => EngineLoop.Clear();
+
+	/// <summary>Sets a serialized field, as Unity does from the scene file.</summary>
+	protected static void Set (object component, string field, object value) =>
+		component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(component, value);
+}
