@@ -2,6 +2,7 @@
 // frames, sends the messages that NGUI and the servers would send, and prints what happens.
 using System;
 using System.Reflection;
+using Bolt;
 using MagicArsenal;
 using PortalFX;
 using UnityEngine;
@@ -12,6 +13,23 @@ static class Program
 {
 	static void Main ()
 	{
+		Title("NGUI messages forwarded as Bolt custom events");
+		var graph = new GameObject("Menu logic").AddComponent<FlowMachine>();
+		var play = new GameObject("Play button").AddComponent<JALMETRA_BOLT_NGUI>();
+		play.target = graph;
+		var nameField = new GameObject("Name field");
+		nameField.AddComponent<FlowMachine>();
+		var field = nameField.AddComponent<JALMETRA_BOLT_NGUI>();
+		play.gameObject.SendMessage("OnHover", true);
+		play.gameObject.SendMessage("OnPress", true);
+		play.gameObject.SendMessage("OnClick");
+		play.gameObject.SendMessage("OnDrop", nameField);
+		nameField.SendMessage("OnSelect", true);
+		nameField.SendMessage("OnInput", "Ann");
+		nameField.SendMessage("OnDrag", new Vector2(4, -2));
+		nameField.SendMessage("OnSubmit");
+		field.OnChange("Ann", 3);
+
 		Title("Key settings asset");
 		var keys = ScriptableObject.CreateInstance<InputManager>();
 		Console.WriteLine($"reloadWeapon {keys.reloadWeapon}, throwGrenade {keys.throwGrenade}, InventoryKeyCode {keys.InventoryKeyCode}");

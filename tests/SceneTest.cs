@@ -9,6 +9,13 @@ public abstract class SceneTest
 {
 	protected SceneTest () => EngineLoop.Clear();
 
+	/// <summary>The graph's event at that index had this name and these arguments.</summary>
+	protected static void AssertEvent (Bolt.FlowMachine graph, int index, string name, params object[] args)
+	{
+		Assert.Equal(name, graph.received[index].name);
+		Assert.Equal(args, graph.received[index].args);
+	}
+
 	/// <summary>Sets a serialized field, as Unity does from the scene file.</summary>
 	protected static void Set (object component, string field, object value) =>
 		component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(component, value);
