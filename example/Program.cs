@@ -3,6 +3,7 @@
 using System;
 using System.Reflection;
 using Bolt;
+using TNet;
 using MagicArsenal;
 using PortalFX;
 using UnityEngine;
@@ -29,6 +30,35 @@ static class Program
 		nameField.SendMessage("OnDrag", new Vector2(4, -2));
 		nameField.SendMessage("OnSubmit");
 		field.OnChange("Ann", 3);
+
+		Title("TNet to Bolt bridge");
+		var network = new GameObject("Network logic");
+		var bridge = network.AddComponent<JALMETRA_TNET>();
+		bridge.TargetReference = network.AddComponent<FlowMachine>();
+		var crate = new GameObject("Crate");
+		Resources.Add("Prefabs/Crate", crate);
+		EngineLoop.Frame(0.1f);
+		GameServer.channels.Add(new Channel.Info { id = 1, players = 2, isPublic = true, data = "Forest" });
+		GameServer.channels.Add(new Channel.Info { id = 2, players = 5, hasPassword = true, data = "Castle" });
+		GameServer.Connect();
+		GameServer.JoinChannel(1);
+		TNManager.onPlayerJoin?.Invoke(1, new Player { name = "Bea" });
+		bridge.GetRoomsListingArray();
+		bridge.CreateGameObject(crate, new Vector3(0, 1, 5), Quaternion.Euler(0, 90, 0), 1, "Prefabs/Crate", true, "Network logic");
+		var made = (GameObject)bridge.TargetReference.received[^1].args[0];
+		made.name = "Crate from the bridge";
+		Console.WriteLine($"{made.name} at {made.transform.position}, turned {made.transform.rotation}");
+		bridge.tno.Send("SendNetworkMessage", Target.All, "Jump", 5);
+		bridge.tno.SendQuickly("SendUnlimitedParamatersNetworkMessage", Target.All, "Score", "Bea", 10, true);
+		bridge.tno.Send("SendNetworkMessage", Target.Others, "Jump", 6);
+
+		Title("A networked object created once in the channel");
+		var spawner = new GameObject("Spawner").AddComponent<TNAutoCreate>();
+		spawner.prefabPath = "Prefabs/Crate";
+		spawner.transform.position = new Vector3(3, 0, 0);
+		EngineLoop.Frame(0.1f);
+		Console.WriteLine($"spawner {(spawner ? "still there" : "removed")}; crate made at {GameObject.Find("Crate(Clone)").transform.position}");
+		GameServer.Disconnect();
 
 		Title("Key settings asset");
 		var keys = ScriptableObject.CreateInstance<InputManager>();

@@ -1,6 +1,6 @@
 // Stand-in for the rest of the Unity engine that the scripts use: the player loop (EngineLoop, which
 // the host drives frame by frame), Time, Random, Debug, components such as Light and Canvas,
-// the inspector attributes, KeyCode, UI.Image and SceneManager.
+// Resources, the inspector attributes, KeyCode, UI.Image and SceneManager.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -100,6 +100,29 @@ namespace UnityEngine
 	{
 		public static void Log (object message) => Console.WriteLine(message);
 		public static void LogWarning (object message) => Console.WriteLine("Warning: " + message);
+	}
+
+	/// <summary>
+	/// The assets in Resources folders, by path. The host adds them, as Unity's asset database
+	/// would; an added object is an asset, not part of the scene.
+	/// </summary>
+	public static class Resources
+	{
+		static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
+
+		public static Object Load (string path) => assets.TryGetValue(path, out Object asset) ? asset : null;
+
+		public static void Add (string path, Object asset)
+		{
+			assets[path] = asset;
+			if (asset is GameObject go) RemoveFromScene(go.transform);
+		}
+
+		static void RemoveFromScene (Transform t)
+		{
+			EngineLoop.objects.Remove(t.gameObject);
+			foreach (Transform child in t.children) RemoveFromScene(child);
+		}
 	}
 
 	public class Light : Behaviour
