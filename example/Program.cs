@@ -122,11 +122,48 @@ static class Program
 		point.Attach(null);
 		Console.WriteLine($"after Attach(null) the copy is removed: {worn == null}");
 
+		Title("Items equipped at start and on click");
+		var database = new GameObject("Item database").AddComponent<InvDatabase>();
+		foreach (var (itemSlot, prefabName) in new[] { (InvBaseItem.Slot.Helmet, "Iron helm"), (InvBaseItem.Slot.Weapon, "Sword"), (InvBaseItem.Slot.Weapon, "Axe") })
+		{
+			var prefab = new GameObject(prefabName);
+			Resources.Add("Items/" + prefabName, prefab);
+			database.items.Add(new InvBaseItem { slot = itemSlot, minItemLevel = 5, maxItemLevel = 10, attachment = prefab });
+		}
+		var hero = new GameObject("Hero");
+		foreach (var (pointName, pointSlot) in new[] { ("Head", InvBaseItem.Slot.Helmet), ("Right hand", InvBaseItem.Slot.Weapon) })
+		{
+			var pointObject = new GameObject(pointName);
+			pointObject.transform.SetParent(hero.transform, false);
+			pointObject.AddComponent<InvAttachmentPoint>().slot = pointSlot;
+		}
+		hero.AddComponent<EquipItems>().itemIDs = new[] { 0, 1, 9 };
+		EngineLoop.Frame(0.1f);
+		PrintEquipment(hero);
+		var randomButton = new GameObject("Random item button").AddComponent<EquipRandomItem>();
+		randomButton.equipment = hero.GetComponent<InvEquipment>();
+		for (int click = 0; click < 3; ++click)
+		{
+			randomButton.gameObject.SendMessage("OnClick");
+			PrintEquipment(hero);
+		}
+
 		Title("An object kept across scene loads");
 		new GameObject("Music").AddComponent<WUDontDestroyOnLoad>();
 		EngineLoop.Frame(0.1f);
 		SceneManager.LoadScene("Level 2");
 		Console.WriteLine($"after loading a scene: Music {(GameObject.Find("Music") ? "kept" : "gone")}, Head {(GameObject.Find("Head") ? "kept" : "gone")}");
+	}
+
+	static void PrintEquipment (GameObject character)
+	{
+		var worn = new System.Collections.Generic.List<string>();
+		for (int i = 0; i < character.transform.childCount; ++i)
+		{
+			Transform pointTransform = character.transform.GetChild(i);
+			worn.Add(pointTransform.name + ": " + (pointTransform.childCount > 0 ? pointTransform.GetChild(0).name : "nothing"));
+		}
+		Console.WriteLine(string.Join(", ", worn));
 	}
 
 	static void Title (string job) => Console.WriteLine("\n== " + job + " ==");
