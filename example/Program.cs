@@ -3,6 +3,7 @@
 using System;
 using System.Reflection;
 using Bolt;
+using SELLARIO;
 using TNet;
 using MagicArsenal;
 using PortalFX;
@@ -147,6 +148,34 @@ static class Program
 			randomButton.gameObject.SendMessage("OnClick");
 			PrintEquipment(hero);
 		}
+
+		Title("Points earned and login");
+		var canvas = new GameObject("Canvas").AddComponent<Canvas>();
+		var money = new GameObject("Money notifications").AddComponent<WUMoneyNotifications>();
+		money.canvas = canvas;
+		money.icon = new Sprite { name = "coin" };
+		var timerPrefab = new GameObject("Demo timer");
+		timerPrefab.transform.localPosition = new Vector3(0, -40, 0);
+		Resources.Add("UI/Demo timer", timerPrefab);
+		var loginScreen = new GameObject("Login screen");
+		loginScreen.transform.SetParent(canvas.transform, false);
+		var scanner = loginScreen.AddComponent<WUTLoginScanner>();
+		scanner.DemoTimerPrefab = timerPrefab;
+		scanner.canvas = canvas;
+		EngineLoop.Frame(0.1f);
+		var request = new CMLData();
+		request.Set("username", "bea");
+		WULogin.AttemptToLogin(request);
+		EngineLoop.Frame(0.1f);
+		Console.WriteLine($"under the canvas: {canvas.transform.GetChild(0).name} at {canvas.transform.GetChild(0).localPosition}; login screen {(loginScreen ? "shown" : "removed")}");
+		foreach (int points in new[] { 25, 140 })
+		{
+			var award = new SELLARIOEvent();
+			award.details.Add(new CMLData());
+			award.details[0].Set("value", points.ToString());
+			WUMoney.OnEarnedPoints?.Invoke(award);
+		}
+		Console.WriteLine($"notifications under the canvas: {canvas.transform.childCount - 1}");
 
 		Title("An object kept across scene loads");
 		new GameObject("Music").AddComponent<WUDontDestroyOnLoad>();
