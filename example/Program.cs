@@ -182,6 +182,10 @@ static class Program
 		EngineLoop.Frame(0.1f);
 		SceneManager.LoadScene("Level 2");
 		Console.WriteLine($"after loading a scene: Music {(GameObject.Find("Music") ? "kept" : "gone")}, Head {(GameObject.Find("Head") ? "kept" : "gone")}");
+
+		Title("Generated AOT stubs");
+		int stubs = typeof(Ludiq.Generated.Aot.AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Length;
+		Console.WriteLine($"{stubs} preserved stub methods are built into the assembly");
 	}
 
 	static void PrintEquipment (GameObject character)

@@ -128,6 +128,7 @@ namespace UnityEngine
 	public class Light : Behaviour
 	{
 		public float intensity { get; set; } = 1f;
+		public Color color { get; set; }
 	}
 
 	public class Sprite : Object { }
@@ -171,6 +172,14 @@ namespace UnityEngine.SceneManagement
 		{
 			foreach (GameObject go in EngineLoop.objects.ToArray())
 				if (go.transform.parent == null && !go.keptOnLoad) Object.Destroy(go);
+		}
+
+		public static AsyncOperation LoadSceneAsync (string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
+
+		public static AsyncOperation LoadSceneAsync (string sceneName, LoadSceneMode mode)
+		{
+			if (mode == LoadSceneMode.Single) LoadScene(sceneName);
+			return new AsyncOperation();
 		}
 	}
 }

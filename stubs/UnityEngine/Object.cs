@@ -11,6 +11,7 @@ namespace UnityEngine
 		internal bool destroyed;
 
 		public virtual string name { get; set; }
+		public HideFlags hideFlags { get; set; }
 
 		// A destroyed object reads as null, as in Unity.
 		public static implicit operator bool (Object o) => !ReferenceEquals(o, null) && !o.destroyed;
@@ -24,6 +25,11 @@ namespace UnityEngine
 		{
 			if (obj) obj.OnDestroy();
 		}
+
+		public static void Destroy (Object obj, float t) => Destroy(obj);
+
+		public static Object[] FindObjectsOfType (Type type) =>
+			EngineLoop.objects.ConvertAll(go => (Object)go.GetComponent<Component>(type)).FindAll(o => o).ToArray();
 
 		internal virtual void OnDestroy () => destroyed = true;
 
@@ -90,12 +96,22 @@ namespace UnityEngine
 			return c;
 		}
 
-		public T GetComponent<T> ()
+		public T GetComponent<T> () => GetComponent<T>(typeof(T));
+
+		internal T GetComponent<T> (Type type)
 		{
 			foreach (Component c in components)
-				if (c is T found) return found;
+				if (type.IsInstanceOfType(c)) return (T)(object)c;
 			return default;
 		}
+
+		public string tag { get; set; } = "Untagged";
+
+		public bool CompareTag (string tag) => this.tag == tag;
+
+		public static GameObject FindWithTag (string tag) => EngineLoop.objects.Find(o => o.tag == tag && o.activeInHierarchy);
+
+		public static GameObject[] FindGameObjectsWithTag (string tag) => EngineLoop.objects.FindAll(o => o.tag == tag && o.activeInHierarchy).ToArray();
 
 		public static GameObject Find (string name) => EngineLoop.objects.Find(o => o.name == name && o.activeInHierarchy);
 
@@ -144,7 +160,11 @@ namespace UnityEngine
 		public Transform transform => gameObject.transform;
 		public override string name { get => gameObject.name; set => gameObject.name = value; }
 
+		public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+
 		public T GetComponent<T> () => gameObject.GetComponent<T>();
+
+		public bool TryGetComponent (Type type, out Component component) => component = gameObject.GetComponent<Component>(type);
 
 		public void SendMessageUpwards (string methodName, object value)
 		{
@@ -167,6 +187,8 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool started;
+
+		public bool useGUILayout { get; set; } = true;
 
 		public static void print (object message) => Debug.Log(message);
 	}

@@ -61,6 +61,8 @@ namespace UnityEngine
 
 		public Transform GetChild (int index) => children[index];
 
+		public Transform Find (string n) => children.Find(c => c.name == n);
+
 		public void Rotate (Vector3 eulers) => Rotate(eulers, Space.Self);
 
 		public void Rotate (Vector3 eulers, Space relativeTo)

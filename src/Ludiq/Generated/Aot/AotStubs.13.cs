@@ -11,8 +11,7 @@ namespace Ludiq.Generated.Aot
     /// every method keeps these stubs in the build, and with them the operator calls and closed
     /// generic types written inside, even though nothing in this file calls the methods.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub matters for what its body makes the compiler emit, not for what it does when

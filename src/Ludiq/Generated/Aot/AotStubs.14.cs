@@ -7,8 +7,7 @@ namespace Ludiq.Generated.Aot
 	/// Preserve keeps this class from Unity's managed code stripping. The linker may remove a class
 	/// it sees no reference to, and the instantiations that the stubs force would go with it.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub keeps its own Preserve attribute. Stripping can remove a method the build

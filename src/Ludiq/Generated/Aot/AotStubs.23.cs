@@ -14,7 +14,6 @@ namespace Ludiq.Generated.Aot
 	using UnityEngine.EventSystems;
 	using UnityEngine.UI;
 
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>

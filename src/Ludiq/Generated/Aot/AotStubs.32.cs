@@ -5,8 +5,7 @@ namespace Ludiq.Generated.Aot
 	/// Preserve, so a stub that nothing calls is kept as well. Every stub only holds references,
 	/// and none of the results it produces are read.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The operands are typed as UnityEngine.Object because that is where the == operator used

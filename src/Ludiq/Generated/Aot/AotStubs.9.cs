@@ -516,7 +516,7 @@ namespace Ludiq.Generated.Aot
 		public static void InControl_InputManager_ActiveDevice()
 		{
 			// Static properties use StaticPropertyAccessor, which has no receiver type argument.
-			_ = InputManager.ActiveDevice;
+			_ = InControl.InputManager.ActiveDevice;
 			var accessor = new StaticPropertyAccessor<InputDevice>(null);
 			accessor.GetValue(null);
 			// ActiveDevice keeps its setter path as well as its getter.

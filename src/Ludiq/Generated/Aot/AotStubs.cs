@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot {
 	/// StaticFunctionInvoker, and emits native code for them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 
 		/// <summary>
 		/// Every component type gets the same three stubs, for equality, existence and inequality.

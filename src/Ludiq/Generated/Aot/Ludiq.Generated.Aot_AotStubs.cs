@@ -11,8 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// would throw, because they dereference null. Their value lies in being compiled, not in being
 	/// run.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The attribute is needed on each method as well as on the class. Without it the linker
