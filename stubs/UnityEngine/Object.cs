@@ -23,7 +23,7 @@ namespace UnityEngine
 
 		public static void Destroy (Object obj)
 		{
-			if (obj) obj.OnDestroy();
+			if (obj) obj.DestroyNow();
 		}
 
 		public static void Destroy (Object obj, float t) => Destroy(obj);
@@ -31,7 +31,7 @@ namespace UnityEngine
 		public static Object[] FindObjectsOfType (Type type) =>
 			EngineLoop.objects.ConvertAll(go => (Object)go.GetComponent<Component>(type)).FindAll(o => o).ToArray();
 
-		internal virtual void OnDestroy () => destroyed = true;
+		internal virtual void DestroyNow () => destroyed = true;
 
 		public static void DontDestroyOnLoad (Object target)
 		{
@@ -124,11 +124,11 @@ namespace UnityEngine
 				if (c is MonoBehaviour && c) EngineLoop.Invoke(c, methodName, args);
 		}
 
-		internal override void OnDestroy ()
+		internal override void DestroyNow ()
 		{
-			base.OnDestroy();
-			foreach (Component c in components.ToArray()) c.OnDestroy();
-			foreach (Transform child in transform.children.ToArray()) child.gameObject.OnDestroy();
+			base.DestroyNow();
+			foreach (Component c in components.ToArray()) c.DestroyNow();
+			foreach (Transform child in transform.children.ToArray()) child.gameObject.DestroyNow();
 			transform.SetParent(null, false);
 			EngineLoop.objects.Remove(this);
 		}
@@ -171,9 +171,9 @@ namespace UnityEngine
 			for (Transform t = transform; t != null; t = t.parent) t.gameObject.SendMessage(methodName, value);
 		}
 
-		internal override void OnDestroy ()
+		internal override void DestroyNow ()
 		{
-			base.OnDestroy();
+			base.DestroyNow();
 			gameObject.components.Remove(this);
 		}
 	}
