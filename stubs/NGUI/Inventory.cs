@@ -43,7 +43,7 @@ public class InvDatabase : MonoBehaviour
 
 	/// <summary>The databases present in the scene.</summary>
 	public static InvDatabase[] list =>
-		EngineLoop.objects.FindAll(go => go.GetComponent<InvDatabase>() != null).ConvertAll(go => go.GetComponent<InvDatabase>()).ToArray();
+		EngineLoop.objects.ConvertAll(go => go.GetComponent<InvDatabase>()).FindAll(db => db != null).ToArray();
 
 	/// <summary>An item's ID is its index in the first database's list; an unknown ID gives null.</summary>
 	public static InvBaseItem FindByID (int id)
