@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using MagicArsenal;
 using PortalFX;
 using UnityEngine;
@@ -81,13 +80,9 @@ public class EffectsTests : SceneTest
 	{
 		var go = new GameObject("Dark");
 		go.AddComponent<MagicLightFade>();
-		var output = new StringWriter();
-		TextWriter console = Console.Out;
-		Console.SetOut(output);
-		try { EngineLoop.Run(20, 0.1f); }
-		finally { Console.SetOut(console); }
+		string printed = Printed(() => EngineLoop.Run(20, 0.1f));
 
-		Assert.Equal("No light object found on Dark" + Environment.NewLine, output.ToString());
+		Assert.Equal("No light object found on Dark" + Environment.NewLine, printed);
 		Assert.True(go);
 	}
 

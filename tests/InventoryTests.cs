@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -55,14 +53,10 @@ public class InventoryTests : SceneTest
 	public void UnknownIdIsSkippedWithAWarningAndTheOthersEquipped ()
 	{
 		character.AddComponent<EquipItems>().itemIDs = new[] { 5, 1, -1 };
-		var output = new StringWriter();
-		TextWriter console = Console.Out;
-		Console.SetOut(output);
-		try { EngineLoop.Frame(0.1f); }
-		finally { Console.SetOut(console); }
+		string printed = Printed(() => EngineLoop.Frame(0.1f));
 
-		Assert.Contains("Can't resolve the item ID of 5", output.ToString());
-		Assert.Contains("Can't resolve the item ID of -1", output.ToString());
+		Assert.Contains("Can't resolve the item ID of 5", printed);
+		Assert.Contains("Can't resolve the item ID of -1", printed);
 		Assert.Null(Worn(head));
 		Assert.Equal("Sword(Clone)", Worn(hand));
 	}

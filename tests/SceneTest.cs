@@ -16,6 +16,17 @@ public abstract class SceneTest
 		Assert.Equal(args, graph.received[index].args);
 	}
 
+	/// <summary>What the engine and the scripts print while the action runs.</summary>
+	protected static string Printed (System.Action action)
+	{
+		var output = new System.IO.StringWriter();
+		System.IO.TextWriter console = System.Console.Out;
+		System.Console.SetOut(output);
+		try { action(); }
+		finally { System.Console.SetOut(console); }
+		return output.ToString();
+	}
+
 	/// <summary>Sets a serialized field, as Unity does from the scene file.</summary>
 	protected static void Set (object component, string field, object value) =>
 		component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(component, value);

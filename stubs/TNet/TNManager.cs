@@ -105,14 +105,8 @@ namespace TNet
 			return read(new BinaryReader(stream));
 		}
 
-		internal static MethodInfo FindMarked (Type type, Type attribute, string name, bool isStatic)
-		{
-			var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
-			for (; type != null; type = type.BaseType)
-				foreach (MethodInfo m in type.GetMethods(flags))
-					if (m.Name == name && m.IsDefined(attribute)) return m;
-			return null;
-		}
+		internal static MethodInfo FindMarked (Type type, Type attribute, string name, bool isStatic) =>
+			EngineLoop.FindMethod(type, isStatic ? BindingFlags.Static : BindingFlags.Instance, m => m.Name == name && m.IsDefined(attribute));
 
 		// A function ending in a params array gets the trailing arguments packed into it.
 		internal static object Call (MethodInfo m, object target, object[] args)

@@ -66,11 +66,15 @@ namespace UnityEngine
 			return m?.Invoke(target, BindingFlags.DoNotWrapExceptions, null, args, null);
 		}
 
-		static MethodInfo Find (Type type, string methodName, object[] args)
+		static MethodInfo Find (Type type, string methodName, object[] args) =>
+			FindMethod(type, BindingFlags.Instance, m => m.Name == methodName && Fits(m.GetParameters(), args));
+
+		/// <summary>The first method, of any visibility, declared on the type or a base, that matches.</summary>
+		internal static MethodInfo FindMethod (Type type, BindingFlags kind, Predicate<MethodInfo> match)
 		{
 			for (; type != null; type = type.BaseType)
-				foreach (MethodInfo m in type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (m.Name == methodName && Fits(m.GetParameters(), args)) return m;
+				foreach (MethodInfo m in type.GetMethods(kind | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (match(m)) return m;
 			return null;
 		}
 
