@@ -21,6 +21,7 @@ namespace Ludiq.Generated.Aot
             // Any value of the right type will do here, because the operator is only referenced,
             // not computed from. default gives an all-zero Vector4.
             UnityEngine.Vector4 a = default(UnityEngine.Vector4);
+            UnityEngine.Vector4 b = -a;
             // Vector4 is a value type, so this generic instantiation cannot share native code with
             // reference-type instantiations. Naming it here makes the AOT build emit code for it,
             // so a reflection-based call can still find it at runtime. The null argument means the
