@@ -82,7 +82,6 @@ namespace TNet {
 			}
             Debug.Log("Ending Channel Send Info");
 			CustomEvent.Trigger(TargetReference.gameObject, "ServerListBuilder_END");
-			TNManager.client.EndSend(false);
 		}
 
 		public void GetRoomsListingArray() {

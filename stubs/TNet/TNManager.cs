@@ -46,10 +46,6 @@ namespace TNet
 		public delegate void OnGetChannels (List<Channel.Info> list);
 
 		public readonly Dictionary<byte, OnPacket> packetHandlers = new Dictionary<byte, OnPacket>();
-
-		// Sends the packet begun with BeginSend. This client builds no packets of its own, so there is
-		// nothing to send.
-		public void EndSend (bool reliable) { }
 	}
 
 	public static class UnityTools
