@@ -12,6 +12,10 @@ public class WUMoneyNotifications : MonoBehaviour
 		// The points amount is read from the first details entry under the key "value".
 		WUMoney.OnEarnedPoints += ShowNotification;
 	}
+	void OnDestroy()
+	{
+		WUMoney.OnEarnedPoints -= ShowNotification;
+	}
 	private void ShowNotification(SELLARIOEvent data)
 	{
 		int value = data.details[0].Int("value");

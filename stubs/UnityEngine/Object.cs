@@ -188,6 +188,13 @@ namespace UnityEngine
 	{
 		internal bool started;
 
+		// A behaviour gets OnDestroy as it goes, with its object or on its own.
+		internal override void DestroyNow ()
+		{
+			EngineLoop.Invoke(this, "OnDestroy", new object[0]);
+			base.DestroyNow();
+		}
+
 		public bool useGUILayout { get; set; } = true;
 
 		public static void print (object message) => Debug.Log(message);
