@@ -12,6 +12,11 @@ public class WUTLoginScanner : MonoBehaviour
 		WULogin.OnLoggedIn += StartTimerDemo;
 	}
 
+	private void OnDestroy()
+	{
+		WULogin.OnLoggedIn -= StartTimerDemo;
+	}
+
 	private void StartTimerDemo(object data)
 	{
 		GameObject go = Instantiate(DemoTimerPrefab);
