@@ -345,6 +345,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{	
 			Unity.Vector2 arg0 = default(Unity.Vector2);
+			var result = -arg0;
 
 			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
 			op.Invoke(null, arg0);
@@ -483,6 +484,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{	
 			Unity.Vector3 arg0 = default(Unity.Vector3);
+			var result = -arg0;
 
 			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3>((Reflection.MethodInfo)null);
 			op.Invoke(null, arg0);
