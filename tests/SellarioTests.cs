@@ -29,6 +29,10 @@ public class SellarioTests : SceneTest
 		var note = canvas.transform.GetChild(0).GetComponent<SELLARIONotification>();
 		Assert.Equal(("Points Earned", "You received 75 Tapjoy points"), (note.title, note.message));
 		Assert.Same(money.icon, note.icon);
+
+		Object.Destroy(money.gameObject);
+		WUMoney.OnEarnedPoints?.Invoke(award);
+		Assert.Equal(1, canvas.transform.childCount);
 	}
 
 	[Fact]
@@ -50,5 +54,8 @@ public class SellarioTests : SceneTest
 		Transform copy = canvas.transform.GetChild(0);
 		Assert.Equal("Timer(Clone)", copy.name);
 		Assert.True(copy.localPosition == new Vector3(0, -40, 0));
+
+		WULogin.AttemptToLogin(new CMLData());
+		Assert.Equal(1, canvas.transform.childCount);
 	}
 }
