@@ -35,6 +35,10 @@ public class TNetTests : SceneTest
 		AssertEvent(graph, 1, "OnJoinChannel", 7, true, null);
 		AssertEvent(graph, 2, "OnRenamePlayer", bea, "B");
 		AssertEvent(graph, 3, "OnError", "Lost");
+
+		Object.Destroy(bridge);
+		GameServer.Disconnect();
+		Assert.Equal(4, graph.received.Count);
 	}
 
 	[Fact]

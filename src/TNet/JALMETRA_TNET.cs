@@ -149,5 +149,20 @@ namespace TNet {
 			// Registered callback for the channel list packet received from the server
 			TNManager.client.packetHandlers[(byte)Packet.ResponseChannelList] = OnChannelList;
 		}
+
+		void OnDestroy ()
+		{
+			TNManager.onError -= OnError;
+			TNManager.onConnect -= OnConnect;
+			TNManager.onDisconnect -= OnDisconnect;
+			TNManager.onJoinChannel -= OnJoinChannel;
+			TNManager.onLeaveChannel -= OnLeaveChannel;
+			TNManager.onPlayerJoin -= OnPlayerJoin;
+			TNManager.onPlayerLeave -= OnPlayerLeave;
+			TNManager.onRenamePlayer -= OnRenamePlayer;
+			TNManager.onSetServerData -= OnSetServerData;
+			TNManager.onSetChannelData -= OnSetChannelData;
+			TNManager.onSetPlayerData -= OnSetPlayerData;
+		}
 	}
 }
