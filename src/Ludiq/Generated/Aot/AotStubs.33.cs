@@ -2,7 +2,6 @@ namespace Ludiq.Generated.Aot
 {
 	using System;
 
-	using Reflection = System.Reflection;
 	using Unity = UnityEngine;
 	using UnityEngine.Scripting;
 	using Ludiq;
@@ -210,7 +209,7 @@ namespace Ludiq.Generated.Aot
 
 			// The cast picks the MethodInfo constructor overload, since a bare null could match
 			// more than one reference-typed parameter.
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -224,7 +223,7 @@ namespace Ludiq.Generated.Aot
 			// overload below, so it needs its own stub.
 			var result = arg0 / arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -236,7 +235,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 / arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, float, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, float, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -248,7 +247,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg1 = default(Unity.Vector2);
 			var result = arg0 == arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -261,7 +260,7 @@ namespace Ludiq.Generated.Aot
 			// implicit operator.
 			var result = (Unity.Vector2)arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector2>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -273,7 +272,7 @@ namespace Ludiq.Generated.Aot
 			// The Vector2-to-Vector3 conversion sets z to 0, so (1, 2) becomes (1, 2, 0).
 			var result = (Unity.Vector3)arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector3>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -285,7 +284,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg1 = default(Unity.Vector2);
 			var result = arg0 != arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -297,7 +296,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg1 = default(Unity.Vector2);
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -309,7 +308,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, float, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, float, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -324,7 +323,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg1 = default(Unity.Vector2);
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<float, Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<float, Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -336,7 +335,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg1 = default(Unity.Vector2);
 			var result = arg0 - arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -347,7 +346,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg0 = default(Unity.Vector2);
 			var result = -arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector2>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -403,7 +402,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg1 = default(Unity.Vector3);
 			var result = arg0 + arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, Unity.Vector3>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -415,7 +414,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 / arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, float, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, float, Unity.Vector3>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -427,7 +426,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg1 = default(Unity.Vector3);
 			var result = arg0 == arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -439,7 +438,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg1 = default(Unity.Vector3);
 			var result = arg0 != arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -451,7 +450,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, float, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, float, Unity.Vector3>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -463,7 +462,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg1 = default(Unity.Vector3);
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<float, Unity.Vector3, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<float, Unity.Vector3, Unity.Vector3>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -475,7 +474,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg1 = default(Unity.Vector3);
 			var result = arg0 - arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3, Unity.Vector3>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -486,7 +485,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg0 = default(Unity.Vector3);
 			var result = -arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector3>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -559,7 +558,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg1 = default(Unity.Vector4);
 			var result = arg0 + arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, Unity.Vector4>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -571,7 +570,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 / arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, float, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, float, Unity.Vector4>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -583,7 +582,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg1 = default(Unity.Vector4);
 			var result = arg0 == arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -595,7 +594,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector3 arg0 = default(Unity.Vector3);
 			var result = (Unity.Vector4)arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector3, Unity.Vector4>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -607,7 +606,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg0 = default(Unity.Vector4);
 			var result = (Unity.Vector3)arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector3>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector3>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -619,7 +618,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector2 arg0 = default(Unity.Vector2);
 			var result = (Unity.Vector4)arg0;
 
-			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector2, Unity.Vector4>(null);
 			op.Invoke(null, arg0);
 			op.Invoke(null);
 		}
@@ -631,7 +630,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg1 = default(Unity.Vector4);
 			var result = arg0 != arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, bool>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, bool>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -643,7 +642,7 @@ namespace Ludiq.Generated.Aot
 			float arg1 = 0;
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, float, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, float, Unity.Vector4>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -655,7 +654,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg1 = default(Unity.Vector4);
 			var result = arg0 * arg1;
 
-			var op = new StaticFunctionInvoker<float, Unity.Vector4, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<float, Unity.Vector4, Unity.Vector4>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
@@ -667,7 +666,7 @@ namespace Ludiq.Generated.Aot
 			Unity.Vector4 arg1 = default(Unity.Vector4);
 			var result = arg0 - arg1;
 
-			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, Unity.Vector4>((Reflection.MethodInfo)null);
+			var op = new StaticFunctionInvoker<Unity.Vector4, Unity.Vector4, Unity.Vector4>(null);
 			op.Invoke(null, arg0, arg1);
 			op.Invoke(null);
 		}
