@@ -16,7 +16,7 @@ namespace TNet {
 		public GameObject CreatedPrefabObject;
 
 		void OnError(string msg) {
-			CustomEvent.Trigger(TargetReference.gameObject.gameObject, "OnError", msg);
+			CustomEvent.Trigger(TargetReference.gameObject, "OnError", msg);
 		}
 
 		void OnConnect(bool success, string msg) {
@@ -91,7 +91,7 @@ namespace TNet {
 		[RCC]
 		public static GameObject OnCreateObject (GameObject prefab, Vector3 pos, Quaternion rot, string sName)
 		{
-			var go = GameObject.Instantiate(prefab) as GameObject;
+			var go = GameObject.Instantiate(prefab);
 			Debug.Log("New Object Across the Network : " + go.name);
 			Debug.Log("Spawning Object : " + go);
 			go.transform.SetPositionAndRotation(pos, rot);
