@@ -8,8 +8,6 @@ public class SellarioTests : SceneTest
 
 	public SellarioTests ()
 	{
-		WUMoney.OnEarnedPoints = null;
-		WULogin.OnLoggedIn = null;
 		canvas = new GameObject("Canvas").AddComponent<Canvas>();
 	}
 
